@@ -24,6 +24,7 @@ public class TutorialButtonNetwork : NetworkBehaviour
         {
             // Late joiners get the spawn value without this event firing.
             IsPressed.OnValueChanged += OnPressedChanged;
+            _tutorialButton.IsPressed = IsPressed.Value;
         }
     }
 
